@@ -1,0 +1,7 @@
+// Placeholder for the compiled "Reusables/Email/Metadata/Metadata_Attachments.xaml", whose workflow is not part of this source.
+namespace REFramework_Beldano.Reusables.Email.Metadata
+{
+    public class Metadata_Attachments : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Placeholder for the compiled "Tests/Reusables/Email/Metadata/Metadata_BuildBody_TestCase.xaml", whose workflow is not part of this source.
+namespace REFramework_Beldano.Tests.Reusables.Email.Metadata
+{
+    public class Metadata_BuildBody_TestCase : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Placeholder for the compiled "Tests/Reusables/OrchApi/OrchApiHttps_GetJobs_TestCase.xaml", whose workflow is not part of this source.
+namespace REFramework_Beldano.Tests.Reusables.OrchApi
+{
+    public class OrchApiHttps_GetJobs_TestCase : System.Activities.Activity
+    {
+    }
+}
