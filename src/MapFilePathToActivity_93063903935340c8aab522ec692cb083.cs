@@ -320,7 +320,7 @@ namespace UiPath
             // Reached for null, empty or unknown paths. Activity is a reference type, so default
             // is null here. Callers must check for null rather than expect an exception for an
             // unmapped workflow file.
-            return (System.Activities.Activity)default;
+            return default;
         }
     }
 }
